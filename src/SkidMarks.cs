@@ -1,0 +1,61 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class SkidMarks : MonoBehaviour
+{
+	public SkidMarks()
+	{
+	}
+
+	public virtual void awake()
+	{
+		Csharp = (AICarScript) GetComponent("AICarScript");
+		return;
+	}
+
+	public virtual void Start()
+	{
+		// The effect starts hidden until Skidmark turns it on.
+		skidMarkPrefab.gameObject.active = false;
+		return;
+	}
+
+	public virtual void Update()
+	{
+		bool flag = true;
+		RaycastHit hitRaycast = default(RaycastHit);
+		// The ray starts at the collider's centre in world space and reaches suspension travel
+		// plus wheel radius, so it only hits ground the wheel could touch.
+		Vector3 position = CorrespondingCollider.transform.TransformPoint(CorrespondingCollider.center);
+		if (Physics.Raycast(position, -CorrespondingCollider.transform.up, out hitRaycast, CorrespondingCollider.suspensionDistance + CorrespondingCollider.radius))
+		{
+			// Lifting the hit point by the radius puts the marker at the wheel centre as it rests
+			// on the ground.
+			transform.position = hitRaycast.point + (CorrespondingCollider.transform.up * CorrespondingCollider.radius);
+		}
+		else
+		{
+			// With no ground in reach the marker sits at full suspension extension.
+			transform.position = position - (CorrespondingCollider.transform.up * CorrespondingCollider.suspensionDistance);
+		}
+		WheelHit groundHit = default(WheelHit);
+		CorrespondingCollider.GetGroundHit(out groundHit);
+		// Reads the static Skidmark flag on AICarScript, so every wheel follows the same skidding
+		// state.
+		if (AICarScript.Skidmark == flag)
+		{
+			print("somthing");
+			skidMarkPrefab.gameObject.active = true;
+		}
+		else if (!AICarScript.Skidmark)
+		{
+			skidMarkPrefab.gameObject.active = false;
+		}
+		return;
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Has no behaviour; attaching it changes nothing at runtime.
+/// </summary>
+[Serializable]
+public class mload : MonoBehaviour
+{
+	public mload()
+	{
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void Main()
+	{
+	}
+}
