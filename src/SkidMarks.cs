@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class SkidMarks : MonoBehaviour
 {
+	public AICarScript Csharp;
+	public WheelCollider CorrespondingCollider;
+	public GameObject skidMarkPrefab;
+
 	public SkidMarks()
 	{
 	}

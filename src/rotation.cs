@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class rotation : MonoBehaviour
 {
+	public MainMenu Csharp;
+	public GameObject[] targetPosition;
+
 	public rotation()
 	{
 	}
