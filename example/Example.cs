@@ -12,6 +12,7 @@ public static class Example
 		AICarScript.Skidmark = bool.Parse(args[1]);
 		SkidMarks marker = BuildMarker(float.Parse(args[2], CultureInfo.InvariantCulture));
 		rotation turn = BuildCamera();
+		marker.Awake();
 		turn.Awake();
 		marker.Start();
 		turn.Start();
@@ -25,7 +26,7 @@ public static class Example
 		Console.WriteLine("camera faces " + (turn.transform.rotation * new Vector3(0f, 0f, 1f)));
 	}
 
-	// A wheel at (0, height, 0) and a marker riding it.
+	// A wheel at (0, height, 0) and a marker riding it, beside the car's script.
 	public static SkidMarks BuildMarker(float height)
 	{
 		GameObject wheel = new GameObject();
@@ -33,7 +34,9 @@ public static class Example
 		WheelCollider collider = wheel.AddComponent<WheelCollider>();
 		collider.radius = 0.4f;
 		collider.suspensionDistance = 0.3f;
-		SkidMarks marker = new GameObject().AddComponent<SkidMarks>();
+		GameObject car = new GameObject();
+		car.AddComponent<AICarScript>();
+		SkidMarks marker = car.AddComponent<SkidMarks>();
 		marker.CorrespondingCollider = collider;
 		marker.skidMarkPrefab = new GameObject();
 		return marker;

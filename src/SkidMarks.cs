@@ -12,7 +12,7 @@ public partial class SkidMarks : MonoBehaviour
 	{
 	}
 
-	public virtual void awake()
+	public virtual void Awake()
 	{
 		Csharp = (AICarScript) GetComponent("AICarScript");
 		return;

@@ -9,6 +9,8 @@ public class Tests
 	{
 		AICarScript.Skidmark = true;
 		SkidMarks marker = Example.BuildMarker(0.5f);
+		marker.Awake();
+		Assert.NotNull(marker.Csharp);
 		marker.Start();
 		Assert.False(marker.skidMarkPrefab.active);
 		marker.Update();
