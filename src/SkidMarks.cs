@@ -15,20 +15,17 @@ public partial class SkidMarks : MonoBehaviour
 	public virtual void Awake()
 	{
 		Csharp = (AICarScript) GetComponent("AICarScript");
-		return;
 	}
 
 	public virtual void Start()
 	{
 		// The effect starts hidden until Skidmark turns it on.
 		skidMarkPrefab.gameObject.active = false;
-		return;
 	}
 
 	public virtual void Update()
 	{
-		bool flag = true;
-		RaycastHit hitRaycast = default(RaycastHit);
+		RaycastHit hitRaycast;
 		// The ray starts at the collider's centre in world space and reaches suspension travel
 		// plus wheel radius, so it only hits ground the wheel could touch.
 		Vector3 position = CorrespondingCollider.transform.TransformPoint(CorrespondingCollider.center);
@@ -43,11 +40,11 @@ public partial class SkidMarks : MonoBehaviour
 			// With no ground in reach the marker sits at full suspension extension.
 			transform.position = position - (CorrespondingCollider.transform.up * CorrespondingCollider.suspensionDistance);
 		}
-		WheelHit groundHit = default(WheelHit);
+		WheelHit groundHit;
 		CorrespondingCollider.GetGroundHit(out groundHit);
 		// Reads the static Skidmark flag on AICarScript, so every wheel follows the same skidding
 		// state.
-		if (AICarScript.Skidmark == flag)
+		if (AICarScript.Skidmark)
 		{
 			print("somthing");
 			skidMarkPrefab.gameObject.active = true;
@@ -56,7 +53,6 @@ public partial class SkidMarks : MonoBehaviour
 		{
 			skidMarkPrefab.gameObject.active = false;
 		}
-		return;
 	}
 
 	public virtual void Main()
