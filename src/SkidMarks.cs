@@ -8,10 +8,6 @@ public partial class SkidMarks : MonoBehaviour
 	public WheelCollider CorrespondingCollider;
 	public GameObject skidMarkPrefab;
 
-	public SkidMarks()
-	{
-	}
-
 	public virtual void Awake()
 	{
 		Csharp = (AICarScript) GetComponent("AICarScript");

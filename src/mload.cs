@@ -7,10 +7,6 @@ using UnityEngine;
 [Serializable]
 public class mload : MonoBehaviour
 {
-	public mload()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}

@@ -7,10 +7,6 @@ public partial class rotation : MonoBehaviour
 	public MainMenu Csharp;
 	public GameObject[] targetPosition;
 
-	public rotation()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
